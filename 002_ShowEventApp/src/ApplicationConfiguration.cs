@@ -13,7 +13,9 @@ namespace ShowEventApp
             // the DPI mode cannot change.
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+#if NET
             Application.SetHighDpiMode(HighDpiMode.SystemAware);
+#endif
         }
     }
 }

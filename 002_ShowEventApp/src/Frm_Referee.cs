@@ -1,4 +1,4 @@
-using DataLayers.DataAccess;
+using DataLayers.Services;
 using DataLayers.Models;
 using System;
 using System.Collections.Generic;

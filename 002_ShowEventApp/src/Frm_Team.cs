@@ -1,4 +1,4 @@
-using DataLayers.DataAccess;
+using DataLayers.Services;
 using System;
 using System.Data;
 using System.Linq;
