@@ -30,6 +30,7 @@ namespace ShowEventApp
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             btn_ServerTest = new Button();
+            button1 = new Button();
             Frm_ShowEvent = new Button();
             lba_Ver = new Label();
             SuspendLayout();
@@ -43,6 +44,16 @@ namespace ShowEventApp
             btn_ServerTest.Text = "تست ارتباط سرور";
             btn_ServerTest.UseVisualStyleBackColor = true;
             btn_ServerTest.Click += btn_ServerTest_Click;
+            // 
+            // button1
+            // 
+            button1.Location = new System.Drawing.Point(130, 210);
+            button1.Name = "button1";
+            button1.Size = new System.Drawing.Size(261, 37);
+            button1.TabIndex = 1;
+            button1.Text = "بارگذاری اطلاعات تیم ها";
+            button1.UseVisualStyleBackColor = true;
+            button1.Click += button1_Click;
             // 
             // Frm_ShowEvent
             // 
@@ -75,6 +86,7 @@ namespace ShowEventApp
             ClientSize = new System.Drawing.Size(513, 278);
             Controls.Add(lba_Ver);
             Controls.Add(Frm_ShowEvent);
+            Controls.Add(button1);
             Controls.Add(btn_ServerTest);
             FormBorderStyle = FormBorderStyle.FixedSingle;
             Icon = (System.Drawing.Icon)resources.GetObject("$this.Icon");
@@ -88,6 +100,7 @@ namespace ShowEventApp
         #endregion
 
         private Button btn_ServerTest;
+        private Button button1;
         private Button Frm_ShowEvent;
         private Label lba_Ver;
     }
