@@ -47,7 +47,7 @@ namespace EventService
 
         private void Listen()
         {
-            while (listener.IsListening)
+            while (true)
             {
                 HttpListenerContext context;
                 try
@@ -58,16 +58,19 @@ namespace EventService
                 {
                     return;
                 }
-                string body;
-                lock (data)
+                try
                 {
-                    body = Answer(context.Request.Url.AbsolutePath.Trim('/').Split('/').Select(Uri.UnescapeDataString).ToArray());
+                    string body = Answer(context.Request.Url.AbsolutePath.Trim('/').Split('/').Select(Uri.UnescapeDataString).ToArray());
+                    context.Response.StatusCode = body == null ? 404 : 200;
+                    byte[] bytes = Encoding.UTF8.GetBytes(body ?? "Not Found");
+                    context.Response.ContentType = "application/json; charset=utf-8";
+                    context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                    context.Response.Close();
                 }
-                context.Response.StatusCode = body == null ? 404 : 200;
-                byte[] bytes = Encoding.UTF8.GetBytes(body ?? "Not Found");
-                context.Response.ContentType = "application/json; charset=utf-8";
-                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                context.Response.Close();
+                catch (Exception)
+                {
+                    // The caller went, or the service stopped, before the answer was written.
+                }
             }
         }
 

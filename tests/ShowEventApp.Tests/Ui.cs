@@ -74,7 +74,11 @@ namespace ShowEventApp.Tests
             }, seconds);
         }
 
-        public static void Click(Form form, string button) => Run(() => { ((Button)form.Controls.Find(button, true)[0]).PerformClick(); return true; });
+        /// <summary>
+        /// Clicks as a user does, without waiting for the handler: where its awaits finish at
+        /// once, it runs on into a message box or the monitor's ShowDialog.
+        /// </summary>
+        public static void Click(Form form, string button) => marshal.BeginInvoke((Action)(() => ((Button)form.Controls.Find(button, true)[0]).PerformClick()));
 
         public static string Text(Form form, string control) => Run(() => form.Controls.Find(control, true)[0].Text);
 
