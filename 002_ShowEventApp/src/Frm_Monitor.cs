@@ -14,7 +14,8 @@ namespace ShowEventApp
         ShowEvent objEvent;
 
         /// <summary>
-        /// These hold the most recent pop-up of each kind. CloseAllForm closes them.
+        /// These hold the most recent pop-up of each kind. CloseAllForm closes them and every
+        /// other open pop-up.
         /// </summary>
         Frm_OffSide frm_15;
         Frm_Yellow frm_25;
@@ -384,6 +385,12 @@ namespace ShowEventApp
 
         private void CloseAllForm()
         {
+            // A second pop-up of one kind replaces the first in its field, so every open child
+            // is closed here too.
+            foreach (var form in MdiChildren)
+            {
+                form.Close();
+            }
             if (frm_15 != null)
             {
                 frm_15.Close();

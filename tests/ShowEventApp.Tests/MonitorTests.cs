@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 using static ShowEventApp.Tests.Data;
 
@@ -66,6 +67,15 @@ namespace ShowEventApp.Tests
             var popUps = Ui.PopUps(3, 18);
             Assert.Equal(new[] { "Frm_Corner", "Frm_OffSide" }, popUps.Select(x => x["Form"]));
             Assert.Equal(new[] { false, true, false, true, true }, Ui.Shown());
+        }
+
+        [Fact]
+        public void TwoPopUpsOfOneKind_BothCloseAfterTheBatch()
+        {
+            service = new Service(Match(DateTime.Today, Action(1, "25", 7, "Reza", "00:10:00"), Action(2, "25", 9, "Nima", "00:20:00")));
+            OpenMonitor();
+            Assert.Equal(2, Ui.PopUps(2, 20).Count);
+            Ui.WaitFor(() => Application.OpenForms.Cast<Form>().Any(x => x.MdiParent != null) ? null : "", 15);
         }
 
         [Fact]
