@@ -13,13 +13,13 @@ namespace DataLayers
 
         public static async Task<string> GetData(string Method) {
 
-            HttpClient client = new HttpClient();
+            using HttpClient client = new HttpClient();
             // The address is the configured RemoteUrl value joined to Method with a slash, so
             // Method must not start with one.
             var request = new HttpRequestMessage(HttpMethod.Get, System.Configuration.ConfigurationSettings.AppSettings["RemoteUrl"] + "/" + Method);
 
             // ارسال درخواست
-            HttpResponseMessage response = await client.SendAsync(request);
+            using HttpResponseMessage response = await client.SendAsync(request);
 
             // بررسی موفقیت درخواست
             response.EnsureSuccessStatusCode(); // این خط باعث می‌شود که در صورت خطا، استثنا صادر شود
