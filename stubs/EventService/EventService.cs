@@ -27,6 +27,8 @@ namespace EventService
     {
         private readonly HttpListener listener = new HttpListener();
         private readonly EventData data;
+        private volatile bool stopping;
+        private readonly ManualResetEvent refused = new ManualResetEvent(false);
 
         public EventService(string DataFile, string Prefix)
         {
@@ -40,8 +42,15 @@ namespace EventService
             new Thread(Listen) { IsBackground = true }.Start();
         }
 
-        public void Stop()
+        /// <summary>
+        /// Answers every call with 503 from now on, and closes once one is answered so or the
+        /// milliseconds given have passed: under Mono, a call that the close cuts off can wait
+        /// until the caller's timeout.
+        /// </summary>
+        public void Stop(int Wait = 0)
         {
+            stopping = true;
+            refused.WaitOne(Wait);
             listener.Close();
         }
 
@@ -60,12 +69,16 @@ namespace EventService
                 }
                 try
                 {
-                    string body = Answer(context.Request.Url.AbsolutePath.Trim('/').Split('/').Select(Uri.UnescapeDataString).ToArray());
-                    context.Response.StatusCode = body == null ? 404 : 200;
+                    string body = stopping ? null : Answer(context.Request.Url.AbsolutePath.Trim('/').Split('/').Select(Uri.UnescapeDataString).ToArray());
+                    context.Response.StatusCode = stopping ? 503 : body == null ? 404 : 200;
                     byte[] bytes = Encoding.UTF8.GetBytes(body ?? "Not Found");
                     context.Response.ContentType = "application/json; charset=utf-8";
                     context.Response.OutputStream.Write(bytes, 0, bytes.Length);
                     context.Response.Close();
+                    if (stopping)
+                    {
+                        refused.Set();
+                    }
                 }
                 catch (Exception)
                 {

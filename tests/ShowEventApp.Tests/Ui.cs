@@ -39,6 +39,9 @@ namespace ShowEventApp.Tests
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             ready.WaitOne();
+            // The loop ends before the runner unloads the tests' domain: under Mono, aborting the
+            // thread inside it can leave it spinning and the run never ends.
+            AppDomain.CurrentDomain.DomainUnload += (sender, e) => control.Invoke((Action)Application.ExitThread);
             return control;
         }
 
@@ -156,8 +159,10 @@ namespace ShowEventApp.Tests
             if (monitor != null && Ui.Run(() => monitor.Visible))
             {
                 Ui.Click(monitor, "button1");
+                // Form1 is shown again once ShowDialog has returned.
+                Ui.WaitFor(() => form1.Visible ? "" : null);
             }
-            service?.Dispose();
+            service?.Dispose(monitor != null ? 10 : 0);
             if (monitor != null)
             {
                 Ui.MessageText(30);
@@ -182,6 +187,12 @@ namespace ShowEventApp.Tests
             service.Start();
         }
 
-        public void Dispose() => service.Stop();
+        public void Dispose() => Dispose(0);
+
+        /// <summary>
+        /// Stops once a caller has been refused, as the closed monitor's polling loop is, or after
+        /// the seconds given.
+        /// </summary>
+        public void Dispose(int Seconds) => service.Stop(Seconds * 1000);
     }
 }
