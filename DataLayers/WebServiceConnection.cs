@@ -26,9 +26,7 @@ namespace DataLayers
 
             // Only reached on a success status, because EnsureSuccessStatusCode throws on any
             // other.
-            var str = await response.Content.ReadAsStringAsync();
-
-            return str;
+            return await response.Content.ReadAsStringAsync();
         }
         
     }

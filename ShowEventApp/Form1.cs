@@ -56,7 +56,7 @@ namespace ShowEventApp
         {
             try
             {
-                var result = await _Team.GetTeamData();
+                await _Team.GetTeamData();
                 MessageBox.Show("OK");
             }
             catch (Exception ex)

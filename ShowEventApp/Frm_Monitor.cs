@@ -334,10 +334,9 @@ namespace ShowEventApp
 
             frm_60 = new Frm_Referee();
             frm_60.MdiParent = this;
-            var refereeList= objEvent.RefereeCategory;
             // The referees are fetched when this pop-up is shown, using the event's
             // RefereeCategory.
-            var refereeArr = await _Event.GetRefereeData(refereeList);
+            var refereeArr = await _Event.GetRefereeData(objEvent.RefereeCategory);
             
             frm_60.listReferee = new List<Referee>();
             frm_60.listReferee.AddRange(refereeArr);

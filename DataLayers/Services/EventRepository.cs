@@ -20,9 +20,7 @@ namespace DataLayers.Services
 
             // The body must be a JSON array; the "as" cast yields null if the result is not a List
             // of ShowEvent.
-            var data1 = jsonSerializer.Deserialize(new StringReader(res), typeof(List<ShowEvent>)) as List<ShowEvent>;
-
-            return data1;
+            return jsonSerializer.Deserialize(new StringReader(res), typeof(List<ShowEvent>)) as List<ShowEvent>;
 
         }
 
@@ -36,9 +34,7 @@ namespace DataLayers.Services
             // change the request.
             var res = await WebServiceConnection.GetData("Event/GetRefereeData/" + Category);
 
-            var data1 = jsonSerializer.Deserialize(new StringReader(res), typeof(List<Referee>)) as List<Referee>;
-
-            return data1;
+            return jsonSerializer.Deserialize(new StringReader(res), typeof(List<Referee>)) as List<Referee>;
 
         }
 

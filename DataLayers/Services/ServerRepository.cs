@@ -15,8 +15,7 @@ namespace DataLayers.Services
         public async Task<string> GetTest()
         {
             // Any non-success status throws here instead of returning a body.
-            var res = await WebServiceConnection.GetData("Event/GetTest");
-            return res;
+            return await WebServiceConnection.GetData("Event/GetTest");
         }
     }
 }

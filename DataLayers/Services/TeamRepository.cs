@@ -21,9 +21,7 @@ namespace DataLayers.Services
 
             var res = await WebServiceConnection.GetData("Event/GetTeamData");
 
-            var data1 = jsonSerializer.Deserialize(new StringReader(res), typeof(List<Hall>)) as List<Hall>;
-
-            return data1;
+            return jsonSerializer.Deserialize(new StringReader(res), typeof(List<Hall>)) as List<Hall>;
 
         }
 
@@ -39,9 +37,7 @@ namespace DataLayers.Services
 
             var res = await WebServiceConnection.GetData("Event/GetTeamData/" + TeamId);
 
-            var data1 = jsonSerializer.Deserialize(new StringReader(res), typeof(List<Hall>)) as List<Hall>;
-
-            return data1;
+            return jsonSerializer.Deserialize(new StringReader(res), typeof(List<Hall>)) as List<Hall>;
 
         }
     }
