@@ -161,14 +161,14 @@ namespace ShowEventApp
         {
             frm_15 = new Frm_OffSide();
             frm_15.MdiParent = this;
-            var HallOne = TeamArr.Where(x => x.Id == showEventAction.HallId).FirstOrDefault();
+            var hall = TeamArr.Where(x => x.Id == showEventAction.HallId).FirstOrDefault();
             // The player is matched by exact, case-sensitive title against the team's HallBlocks.
-            var playerOne = HallOne.HallBlocks.Where(x => x.Title.Equals(showEventAction.PlayerOne)).FirstOrDefault();
+            var playerOne = hall.HallBlocks.Where(x => x.Title.Equals(showEventAction.PlayerOne)).FirstOrDefault();
 
             // Cập nhật thông tin vào frm_15
             frm_15.Title = playerOne.Title;
             frm_15.Ind = playerOne.Ind;
-            frm_15.ImageUrl = HallOne.Path;
+            frm_15.ImageUrl = hall.Path;
 
             // Đặt vị trí frm_15 (Góc dưới bên trái)
             int left = 10; // Cách mép trái 10px
@@ -187,13 +187,13 @@ namespace ShowEventApp
         {
             frm_25 = new Frm_Yellow();
             frm_25.MdiParent = this;
-            var HallOne = TeamArr.Where(x => x.Id == showEventAction.HallId).FirstOrDefault();
-            var playerOne = HallOne.HallBlocks.Where(x => x.Title.Equals(showEventAction.PlayerOne)).FirstOrDefault();
+            var hall = TeamArr.Where(x => x.Id == showEventAction.HallId).FirstOrDefault();
+            var playerOne = hall.HallBlocks.Where(x => x.Title.Equals(showEventAction.PlayerOne)).FirstOrDefault();
 
             // Cập nhật thông tin vào frm_25
             frm_25.Title = playerOne.Title;
             frm_25.Ind = playerOne.Ind;
-            frm_25.ImageUrl = HallOne.Path;
+            frm_25.ImageUrl = hall.Path;
 
             // Đặt vị trí frm_25 (Góc dưới bên trái)
             int left = 10; // Cách mép trái 10px
@@ -215,13 +215,13 @@ namespace ShowEventApp
         {
             frm_30 = new Frm_Red();
             frm_30.MdiParent = this;
-            var HallOne = TeamArr.Where(x => x.Id == showEventAction.HallId).FirstOrDefault();
-            var playerOne = HallOne.HallBlocks.Where(x => x.Title.Equals(showEventAction.PlayerOne)).FirstOrDefault();
+            var hall = TeamArr.Where(x => x.Id == showEventAction.HallId).FirstOrDefault();
+            var playerOne = hall.HallBlocks.Where(x => x.Title.Equals(showEventAction.PlayerOne)).FirstOrDefault();
 
             // Cập nhật thông tin vào frm_30
             frm_30.Title = playerOne.Title;
             frm_30.Ind = playerOne.Ind;
-            frm_30.ImageUrl = HallOne.Path;
+            frm_30.ImageUrl = hall.Path;
 
             // Đặt vị trí frm_30 (Góc dưới bên trái)
             int left = 10; // Cách mép trái 10px
@@ -243,18 +243,18 @@ namespace ShowEventApp
         {
             frm_20 = new Frm_Change();
             frm_20.MdiParent = this;
-            var HallOne = TeamArr.Where(x => x.Id == showEventAction.HallId).FirstOrDefault();
-            var playerOne = HallOne.HallBlocks.Where(x => x.Title.Equals(showEventAction.PlayerOne)).FirstOrDefault();
+            var hall = TeamArr.Where(x => x.Id == showEventAction.HallId).FirstOrDefault();
+            var playerOne = hall.HallBlocks.Where(x => x.Title.Equals(showEventAction.PlayerOne)).FirstOrDefault();
             // Both players come from the same team, so both sides show that team's logo.
-            var playerTwo = HallOne.HallBlocks.Where(x => x.Title.Equals(showEventAction.PlayerTwo)).FirstOrDefault();
+            var playerTwo = hall.HallBlocks.Where(x => x.Title.Equals(showEventAction.PlayerTwo)).FirstOrDefault();
 
             // Cập nhật thông tin vào frm_20
             frm_20.TitleOne = playerOne.Title;
             frm_20.IndOne = playerOne.Ind;
-            frm_20.ImageUrlOne = HallOne.Path;
+            frm_20.ImageUrlOne = hall.Path;
             frm_20.TitleTwo = playerTwo.Title;
             frm_20.IndTwo = playerTwo.Ind;
-            frm_20.ImageUrlTwo = HallOne.Path;
+            frm_20.ImageUrlTwo = hall.Path;
 
             // Đặt vị trí frm_20 (Góc dưới bên trái)
             int left = 10; // Cách mép trái 10px
@@ -361,13 +361,13 @@ namespace ShowEventApp
         {
             frm_35 = new Frm_Corner();
             frm_35.MdiParent = this;
-            var HallOne = TeamArr.Where(x => x.Id == showEventAction.HallId).FirstOrDefault();
-            var playerOne = HallOne.HallBlocks.Where(x => x.Title.Equals(showEventAction.PlayerOne)).FirstOrDefault();
+            var hall = TeamArr.Where(x => x.Id == showEventAction.HallId).FirstOrDefault();
+            var playerOne = hall.HallBlocks.Where(x => x.Title.Equals(showEventAction.PlayerOne)).FirstOrDefault();
 
             // Cập nhật thông tin vào frm_35
             frm_35.Title = playerOne.Title;
             frm_35.Ind = playerOne.Ind;
-            frm_35.ImageUrl = HallOne.Path;
+            frm_35.ImageUrl = hall.Path;
 
             // Đặt vị trí frm_35 (Góc dưới bên trái)
             int left = 10; // Cách mép trái 10px
